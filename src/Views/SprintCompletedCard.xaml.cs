@@ -30,7 +30,7 @@ namespace ElriNo.Forms.Views
 
         public async void Show()
         {
-            await TranslateTo(0, 0, 400, Easing.CubicOut);
+            await this.TranslateTo(0, 0, 400, Easing.CubicOut);
         }
     }
 }
