@@ -31,6 +31,7 @@ namespace ElriNo.Forms.Tests
             var card = OnPage(Start(OSAppTheme.Light));
             var newSprints = 0;
             card.NewSprint += (sender, e) => newSprints++;
+            Assert.Equal(600, card.TranslationY);
 
             card.Show();
             var button = card.FindByName<RippleView>("newSprint");
