@@ -10,7 +10,7 @@ namespace ElriNo.Forms.Views
         /// <summary>
         /// Empty default handler lets NewSprint be raised without a null check.
         /// </summary>
-        public event EventHandler NewSprint = (e, r) => { };
+        public event EventHandler NewSprint = (sender, e) => { };
 
         public SprintCompletedCard()
         {
